@@ -1,6 +1,6 @@
 using GALREVAN.Framework.AppConfig;
 using GALREVAN.Framework.DB;
-using SWarehouse.Entities.Models;
+using GALREVAN.SWarehouse.Entities.Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using System;
 
-namespace SWarehouse.Entities.Models
+namespace GALREVAN.SWarehouse.Entities.Models
 {
     /// <summary>
     /// Serialized into Package.ItemList, so renaming a property changes the JSON keys.
