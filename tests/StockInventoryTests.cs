@@ -2,6 +2,7 @@ using GALREVAN.Framework.Entities.Metadata;
 using GALREVAN.SWarehouse.Entities;
 using GALREVAN.SWarehouse.Entities.Enums;
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 namespace SWarehouse.Tests
@@ -22,6 +23,13 @@ namespace SWarehouse.Tests
 
             voucher.State = "waiting";
             Assert.Equal(StockStateEnum.Undefined, voucher.StateObj);
+        }
+
+        [Fact]
+        public void VoucherTypes_AreDistinctCodes()
+        {
+            var codes = typeof(StockPickingVoucherType).GetFields().Select(f => (string)f.GetValue(null)).ToList();
+            Assert.Equal(codes.Count, codes.Distinct().Count());
         }
 
         [Fact]

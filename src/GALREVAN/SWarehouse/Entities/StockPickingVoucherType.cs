@@ -22,6 +22,6 @@ namespace GALREVAN.SWarehouse.Entities
         /// This value is mixed case, unlike the other upper-case codes.
         /// </summary>
         public const string TreeAdjustment = "Tree_ADJUSTMENT";
-        public const string TreeReplacement = "Tree_ADJUSTMENT";
+        public const string TreeReplacement = "TREE_REPLACEMENT";
     }
 }
