@@ -33,8 +33,7 @@ namespace GALREVAN.SWarehouse.Entities
                 // matching member does not throw and is returned as an unnamed enum value.
                 try
                 {
-                    int value = WarehouseTypeValue.Value;
-                    return (WarehouseType)value;
+                    return (WarehouseType)WarehouseTypeValue.Value;
                 }
                 catch
                 {
