@@ -96,15 +96,7 @@ namespace GALREVAN.SWarehouse.Entities
                 // Null entries are dropped before serializing, so they do not survive a round
                 // trip.
                 if (LabelsObjs == null) return null;
-                try
-                {
-                    return JsonConvert.SerializeObject(LabelsObjs.Where(x => x != null).ToList());
-                }
-                catch
-                {
-                    throw;
-                }
-
+                return JsonConvert.SerializeObject(LabelsObjs.Where(x => x != null).ToList());
             }
             // Accepts two shapes. A JSON array of label objects is read directly.
             set
