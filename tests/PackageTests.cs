@@ -8,7 +8,7 @@ using Xunit;
 namespace SWarehouse.Tests
 {
     /// <summary>
-    /// J3: a package's items and their JSON column.
+    /// A package's items and their JSON column.
     /// </summary>
     public class PackageTests
     {

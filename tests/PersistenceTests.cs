@@ -9,8 +9,7 @@ using Xunit;
 namespace SWarehouse.Tests
 {
     /// <summary>
-    /// J1 to J7, J9 and J10 over EF Core: the example's graph saved and read back through a new
-    /// context.
+    /// The example's graph saved over EF Core and read back through a new context.
     /// </summary>
     public class PersistenceTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace SWarehouse.Tests
 {
     /// <summary>
-    /// J5: product packaging's metadata and labels.
+    /// Product packaging's metadata and labels.
     /// </summary>
     public class ProductPackagingTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace SWarehouse.Tests
 {
     /// <summary>
-    /// J8: state codes, their labels and the enum that replaces them.
+    /// State codes, their labels and the enum that replaces them.
     /// </summary>
     public class StateCodeTests
     {

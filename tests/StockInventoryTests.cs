@@ -8,7 +8,7 @@ using Xunit;
 namespace SWarehouse.Tests
 {
     /// <summary>
-    /// J6 and J7: stock vouchers and their lines.
+    /// Stock vouchers and their lines.
     /// </summary>
     public class StockInventoryTests
     {

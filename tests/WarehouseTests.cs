@@ -7,7 +7,7 @@ using Xunit;
 namespace SWarehouse.Tests
 {
     /// <summary>
-    /// J1: a warehouse's typed and JSON-backed properties.
+    /// A warehouse's typed and JSON-backed properties.
     /// </summary>
     public class WarehouseTests
     {
